@@ -59,6 +59,7 @@ namespace CaracUP
                         case 'Ä': textEncoded.Append("&Auml;"); break;
                         case 'Å': textEncoded.Append("&Aring;"); break;
                         case 'Æ': textEncoded.Append("&AElig;"); break;
+                        case 'Ç': textEncoded.Append("&Ccedil;"); break;
                         case 'È': textEncoded.Append("&Egrave;"); break;
                         case 'É': textEncoded.Append("&Eacute;"); break;
                         case 'Ê': textEncoded.Append("&Ecirc;"); break;

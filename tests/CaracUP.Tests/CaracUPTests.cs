@@ -79,12 +79,12 @@ namespace CaracUP.Tests
         {
             WithForm(form =>
             {
-                Find<TextBox>(form, "txtBoxText").Text = "À é & © €";
+                Find<TextBox>(form, "txtBoxText").Text = "Ça, À é & © €";
                 TabControl tabs = Find<TabControl>(form, "myTabControl");
 
                 string caption = CaptionOfBoxShownBy(form, () => tabs.SelectedIndex = 1);
 
-                string expected = "&Agrave; &eacute; & &copy; €";
+                string expected = "&Ccedil;a, &Agrave; &eacute; & &copy; €";
                 Assert.Equal("Text encoded!", caption);
                 Assert.Equal(expected, Find<TextBox>(form, "txtBoxEncoded").Text);
                 Assert.Equal(expected, Clipboard.GetText());
